@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class gecis : MonoBehaviour
+{
+	public float gerisayim;
+	void Start()
+    {
+        gerisayim = 5f;
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        gerisayim -= Time.deltaTime;
+        if(gerisayim <= 0)
+        {
+            // Loads the next build index after five seconds.
+            int index = Application.loadedLevel;
+            int next = index + 1;
+            Application.LoadLevel(next);
+               
+        }
+    }
+}
