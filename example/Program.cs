@@ -1,4 +1,4 @@
-// The start: plays Unity for a Reklam and a gecis; argument N goes into PlayerPrefs "reklam" before frame N.
+// The start: plays Unity for a Reklam and a gecis.
 using System;
 using System.Reflection;
 using UnityEngine;

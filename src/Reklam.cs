@@ -55,4 +55,9 @@ public class Reklam : MonoBehaviour
         AdRequest istek = new AdRequest.Builder().Build();
         reklamObjesi.LoadAd(istek);
     }
+
+    void OnDestroy()
+    {
+        reklamObjesi.Destroy();
+    }
 }

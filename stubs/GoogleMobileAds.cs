@@ -23,6 +23,8 @@ public class InterstitialAd
 
     public bool IsLoaded() => loaded;
 
+    public void Destroy() { }
+
     public void Show()
     {
         loaded = false;

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: what the scripts call; example/Program.cs steps it.
+// Stand-in for the Unity engine: what the scripts call.
 using System.Collections;
 using System.Collections.Generic;
 
