@@ -15,9 +15,7 @@ public class gecis : MonoBehaviour
         if(gerisayim <= 0)
         {
             // Loads the next build index after five seconds.
-            int index = Application.loadedLevel;
-            int next = index + 1;
-            Application.LoadLevel(next);
+            Application.LoadLevel(Application.loadedLevel + 1);
                
         }
     }
